@@ -1,4 +1,3 @@
-using FireFormCode;
 
 namespace DorbeVo.Forms2025;
 

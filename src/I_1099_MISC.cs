@@ -1,4 +1,3 @@
-using WelmeTixCode;
 using System.Collections.Generic;
 
 namespace DorbeVo.Forms2025

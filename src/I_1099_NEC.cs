@@ -2,7 +2,6 @@
 #pragma warning restore CS8632
 using System;
 using System.Collections.Generic;
-using FireFormCode;
 
 namespace DorbeVo.Forms2025
 {

@@ -1,10 +1,8 @@
 namespace DorbeVo.Forms2025
 {
 
-    using FireFormsInterfaces;
     using System;
     using System.Collections.Generic;
-    using FireFormsInterfaces.Attributes;
 
     /// <summary>
     /// Marks this interface as the 2025 "5498" form, with import/export sheet title "5498" and

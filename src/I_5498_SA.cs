@@ -1,12 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FireForm;
-using FireForm.Forms2025;
-using FireForm.Forms2024;      
-using FireForm.Forms2023;                     
-using static DorbeVo.FireFields;
-using static FireForm.Functions;
-using static DorbeVo.Functions;
 
 using Interfaces = DorbeVo;
 

@@ -1,0 +1,13 @@
+namespace DorbeVo
+{
+    /// <summary>Gives the print title of a print template.</summary>
+    public class PrintFormTitleAttribute : Attribute
+    {
+        public PrintFormTitleAttribute(string title)
+        {
+            this.Title = title;
+        }
+
+        public string Title { get; }
+    }
+}
