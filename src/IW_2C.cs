@@ -120,12 +120,10 @@ namespace DorbeVo.Forms2025
 		public string Employers_state_ { get; set; }
 		
 		/// <summary>
-		/// Links to the payer by the literal string "Country " with a trailing space, not by
-		/// nameof. Whatever code resolves IPayer names sees that space. The column name has the
-		/// same trailing space, which matters wherever the import header is matched exactly. This
-		/// is the only employer field with no SbaPrintColumnName.
+		/// The column name "Country " has a trailing space, which matters wherever the import
+		/// header is matched exactly. This is the only employer field with no SbaPrintColumnName.
 		/// </summary>
-		[IPayer("Country ")]
+		[IPayer(nameof(IPayerPrimitives.Country))]
 		[ImportExportColumnName("Country ")]
 		[DisplayOrder(7)]
 		[PrintOrder(8)]
@@ -256,11 +254,7 @@ namespace DorbeVo.Forms2025
 		[Required, MaxLength(250)]
 		public string Employees_address1_ { get; set; }
 		
-		/// <summary>
-		/// The link string "StreetAddress2 " has a trailing space, so name matching has to tolerate
-		/// it or the link does not resolve.
-		/// </summary>
-		[IRecipient("StreetAddress2 ")]
+		[IRecipient(nameof(IRecipientPrimitives.StreetAddress2))]
 		[ImportExportColumnName("Street address 2")]
 		[DisplayOrder(18)]
 		[PrintOrder(13)]
@@ -308,10 +302,7 @@ namespace DorbeVo.Forms2025
 		[Required, ForceUppercase, MaxLength(100)]
 		public string Employees_country_ { get; set; }
 		
-		/// <summary>
-		/// The link string "PostalCode " has a trailing space and is not checked by nameof.
-		/// </summary>
-		[IRecipient("PostalCode ")]
+		[IRecipient(nameof(IRecipientPrimitives.PostalCode))]
 		[ImportExportColumnName("ZIP code")]
 		[DisplayOrder(22)]
 		[PrintOrder(23)]

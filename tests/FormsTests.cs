@@ -50,6 +50,19 @@ public class FormsTests
     }
 
     [Fact]
+    public void Payer_and_recipient_links_name_primitive_fields()
+    {
+        var payer = typeof(IPayerPrimitives).GetProperties().Select(p => p.Name).ToHashSet();
+        var recipient = typeof(IRecipientPrimitives).GetProperties().Select(p => p.Name).ToHashSet();
+
+        Assert.All(Forms.SelectMany(t => t.GetProperties()), p =>
+        {
+            if (p.GetCustomAttribute<IPayerAttribute>() is { } link) Assert.Contains(link.Name, payer);
+            if (p.GetCustomAttribute<IRecipientAttribute>() is { } other) Assert.Contains(other.Name, recipient);
+        });
+    }
+
+    [Fact]
     public void Templates_are_selected_by_exact_form_type()
     {
         string[] Files(string formType) => typeof(PrintFormSelect).GetFields()
