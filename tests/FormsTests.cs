@@ -63,6 +63,19 @@ public class FormsTests
     }
 
     [Fact]
+    public void Print_mapping_places_W_2C_employer_EIN_then_name()
+    {
+        var printed = typeof(IW_2C).GetProperties()
+            .OrderBy(p => p.GetCustomAttribute<PrintOrderAttribute>()!.Order)
+            .Select(p => (p.Name, p.GetCustomAttribute<PrintOrderAttribute>()!.Order, p.GetCustomAttribute<SbaPrintColumnNameAttribute>()?.ColumnName))
+            .ToList();
+        int ein = printed.FindIndex(f => f.Name == nameof(IW_2C.Employers_FED_EIN_));
+
+        Assert.Equal((nameof(IW_2C.Employers_FED_EIN_), 117, "P-EIN-Box b"), printed[ein]);
+        Assert.Equal((nameof(IW_2C.Employers_name_), 118, "P-Name 1-Box a 1"), printed[ein + 1]);
+    }
+
+    [Fact]
     public void Templates_are_selected_by_exact_form_type()
     {
         string[] Files(string formType) => typeof(PrintFormSelect).GetFields()
