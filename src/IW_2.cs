@@ -162,7 +162,6 @@ namespace DorbeVo.Forms2025
         [DisplayOrder(11)]
         [PrintOrder(0)]
         [ImportExportExampleData("If added, Employer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
-        [Required]
         [MaxLength(250)]
         public string Payer_email_{ get; set; }
 
@@ -787,7 +786,7 @@ namespace DorbeVo.Forms2025
         [PrintOrder(0)]
         [ImportExportExampleData("")]
         [Required]
-        [MaxLength(10)]
+        [MaxLength(60)]
         public string Employers_City_State_Zip_ { get; }
 
         /// <summary>

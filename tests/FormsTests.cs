@@ -41,12 +41,14 @@ public class FormsTests
     [Fact]
     public void Field_rules_check_a_value_through_data_annotations()
     {
-        var attributes = typeof(IW_2).GetProperty(nameof(IW_2.Employer_ID_number_))!.GetCustomAttributes<ValidationAttribute>();
-        bool Valid(string value) => Validator.TryValidateValue(value, new ValidationContext(new object()), null, attributes);
+        bool Valid(string field, string value) => Validator.TryValidateValue(value, new ValidationContext(new object()), null,
+            typeof(IW_2).GetProperty(field)!.GetCustomAttributes<ValidationAttribute>());
 
-        Assert.True(Valid("12-3456789"));
-        Assert.False(Valid(""));
-        Assert.False(Valid("12-34567890X"));
+        Assert.True(Valid(nameof(IW_2.Employer_ID_number_), "12-3456789"));
+        Assert.False(Valid(nameof(IW_2.Employer_ID_number_), ""));
+        Assert.False(Valid(nameof(IW_2.Employer_ID_number_), "12-34567890X"));
+        Assert.True(Valid(nameof(IW_2.Payer_email_), ""));
+        Assert.True(Valid(nameof(IW_2.Employers_City_State_Zip_), "Springfield IL 62701"));
     }
 
     [Fact]
