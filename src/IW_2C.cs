@@ -158,15 +158,14 @@ namespace DorbeVo.Forms2025
 		public string Employers_phone_ { get; set; }
 		
 		/// <summary>
-		/// Marked Required, so a blank email fails validation even though the guidance wording ("If
-		/// added") suggests it is optional.
+		/// Optional, as the guidance wording ("If added") says; a blank email passes validation.
 		/// </summary>
 		[IPayer(nameof(IPayerPrimitives.Email))]
 		[ImportExportColumnName("Email")]
 		[DisplayOrder(10)]
 		[PrintOrder(18)]
 		[ImportExportExampleData("If added, Employer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
-		[Required, MaxLength(250)]
+		[MaxLength(250)]
 		public string Employers_email_ { get; set; }
 		
 		/// <summary>
@@ -1182,7 +1181,7 @@ namespace DorbeVo.Forms2025
 		[ImportExportColumnName("19. Correct information Local income tax")]
 		[DisplayOrder(104)]
 		[PrintOrder(66)]
-		[ImportExportExampleData("Maximum alpha characters allowed is 7.")]
+		[ImportExportExampleData("Maximum numeric characters allowed is 11.")]
 		[SbaPrintColumnName("Box 19(2) Amt Corr")]
 		public decimal? Local_income_tax_corr_b_ { get; set; }
 		

@@ -93,7 +93,6 @@ namespace DorbeVo.Forms2025
         [DisplayOrder(4)]
         [SbaPrintColumnName("Box 3b Rate")]
         [ImportExportExampleDataAttribute("Chapter 3 Tax Rate is required if reporting under Chapter 3. Select from the following: 00.00, 02.00, 04.00, 04.90, 04.95, 05.00, 07.00, 08.00, 10.00, 12.00, 12.50, 14.00, 15.00, 17.50, 20.00, 21.00, 24.00, 25.00, 27.50, 28.00, 30.00, 37.00")]
-        [RequiredAttribute]
         [MaxLengthAttribute(255)]
         string _3b_Tax_rate_ { get; set; }
         #endregion
@@ -320,8 +319,7 @@ namespace DorbeVo.Forms2025
 
         #region Withholding agent's name 1
         /// <summary>
-        /// The guidance allows up to 40 characters, but the attribute limits this field to 39. The
-        /// MaxLength value is the one the attribute carries.
+        /// The guidance allows up to 40 characters, and MaxLength carries the same limit.
         /// </summary>
         [IPayerAttribute("Name")]
         [ImportExportColumnNameAttribute("12d Withholding agent's name 1")]
@@ -330,7 +328,7 @@ namespace DorbeVo.Forms2025
         [SbaPrintColumnName("P-Name 1 - Box 12d Agent Name")]
         [ImportExportExampleDataAttribute("Required. Withholding agent’s name must be between 1 and 40 characters. Enter the Withholding Agent’s Name as established when filing for the EIN.")]
         [RequiredAttribute]
-        [MaxLengthAttribute(39)]
+        [MaxLengthAttribute(40)]
         string Withholding_agents_name1_ { get; set; }
         #endregion
 

@@ -403,13 +403,13 @@ namespace DorbeVo.Forms2025
 		decimal? State_tax_withheld_B_ { get; set; }
 
                 /// <summary>
-                /// Group B's state code has ForceUppercase but no MaxLength, so its length is not
-                /// limited the way group A's is.
+                /// Like group A's, MaxLength(2) together with ForceUppercase makes this a 2-letter state code.
                 /// </summary>
                 [ImportExportColumnName("6 State")]
                 [DisplayOrder(36)]
                 [PrintOrder(0)]
                 [ForceUppercase]
+                [MaxLength(2)]
                 [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
                 [SbaPrintColumnName("Box 6 state Line 2")]
 		string StatePayers_state_b1_ { get; set; }
