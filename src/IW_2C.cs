@@ -940,25 +940,25 @@ namespace DorbeVo.Forms2025
 		public string State_corr_a_ { get; set; }
 		
 		/// <summary>
-		/// The guidance allows 20 characters, but MaxLength 15 rejects anything over 15.
+		/// The guidance allows 20 characters, as on the W-2, and MaxLength carries the same limit.
 		/// </summary>
 		[ImportExportColumnName("15. Previously reported Employer’s state ID number")]
 		[DisplayOrder(81)]
 		[PrintOrder(85)]
 		[ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
 		[SbaPrintColumnName("Box 15(1) ID# Prev")]
-		[MaxLength(15)]
+		[MaxLength(20)]
 		public string Employers_state_ID_prev_no_a_ { get; set; }
 		
 		/// <summary>
-		/// Box 15 corrected employer state ID for group a. Limited to 15 characters.
+		/// Box 15 corrected employer state ID for group a. Limited to 20 characters.
 		/// </summary>
 		[ImportExportColumnName("15. Correct information Employer’s state ID number")]
 		[DisplayOrder(82)]
 		[PrintOrder(83)]
 		[ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
 		[SbaPrintColumnName("Box 15(1) ID# Corr")]
-		[MaxLength(15)]
+		[MaxLength(20)]
 		public string Employers_state_ID_corr_no_a_ { get; set; }
 		
 		/// <summary>
@@ -1087,25 +1087,25 @@ namespace DorbeVo.Forms2025
 		public string State_corr_b_ { get; set; }
 		
 		/// <summary>
-		/// Box 15 previous employer state ID for group b. Limited to 15 characters.
+		/// Box 15 previous employer state ID for group b. Limited to 20 characters.
 		/// </summary>
 		[ImportExportColumnName("15. Previously reported Employer’s state ID number")]
 		[DisplayOrder(95)]
 		[PrintOrder(84)]
 		[ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
 		[SbaPrintColumnName("Box 15(2) ID# Prev")]
-		[MaxLength(15)]
+		[MaxLength(20)]
 		public string Employers_state_ID_prev_no_b_ { get; set; }
 		
 		/// <summary>
-		/// Box 15 corrected employer state ID for group b. Limited to 15 characters.
+		/// Box 15 corrected employer state ID for group b. Limited to 20 characters.
 		/// </summary>
 		[ImportExportColumnName("15. Correct information Employer’s state ID number")]
 		[DisplayOrder(96)]
 		[PrintOrder(82)]
 		[ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
 		[SbaPrintColumnName("Box 15(2) ID# Corr")]
-		[MaxLength(15)]
+		[MaxLength(20)]
 		public string Employers_state_ID_corr_no_b_ { get; set; }
 		
 		/// <summary>
