@@ -8,7 +8,7 @@ namespace DorbeVo.Forms2025
     /// three.
     /// </summary>
     [DataInterface]
-    [FormYear((short)(2025))]
+    [FormYear(2025)]
     [FormType("1099-MISC")]
     [ImportExportTitle("1099-MISC")]
     [DisplayOrder(0)]

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
      [DataInterface]
-     [FormYear((short)2025)]
+     [FormYear(2025)]
      [FormType("5498-QA")]
      [ImportExportTitle("5498-QA")]
      [DisplayOrder(13)]
