@@ -1,5 +1,3 @@
-#pragma warning disable CS8618
-#pragma warning restore CS8632
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Interfaces = DorbeVo;
-
 namespace DorbeVo.Forms2025
 {
     /// <summary>
